@@ -1,0 +1,1267 @@
+using Vellabex.Documents;
+
+namespace Vellabex.Profile.Welnotia
+{
+    public class OperationCondition : Condition
+    {
+        public OperationCondition(DocumentManager manager) : base(manager) { }
+
+        public object OperationId
+        {
+            get { return this["operation-id"]; }
+            set { this["operation-id"] = value; }
+        }
+
+        public object OperationClass
+        {
+            get { return this["operation-class"]; }
+            set { this["operation-class"] = value; }
+        }
+
+        public object OperationPartyId
+        {
+            get { return this["operation-party-id"]; }
+            set { this["operation-party-id"] = value; }
+        }
+
+        public object OperationPlanId
+        {
+            get { return this["operation-plan-id"]; }
+            set { this["operation-plan-id"] = value; }
+        }
+
+        public object OperationOrderId
+        {
+            get { return this["operation-order-id"]; }
+            set { this["operation-order-id"] = value; }
+        }
+
+        public object OperationItemId
+        {
+            get { return this["operation-item-id"]; }
+            set { this["operation-item-id"] = value; }
+        }
+
+        public object OperationResourceId
+        {
+            get { return this["operation-resource-id"]; }
+            set { this["operation-resource-id"] = value; }
+        }
+
+        public object OperationProcessId
+        {
+            get { return this["operation-process-id"]; }
+            set { this["operation-process-id"] = value; }
+        }
+
+        public object OperationLotId
+        {
+            get { return this["operation-lot-id"]; }
+            set { this["operation-lot-id"] = value; }
+        }
+
+        public object OperationTaskId
+        {
+            get { return this["operation-task-id"]; }
+            set { this["operation-task-id"] = value; }
+        }
+
+        public object OperationOperationId
+        {
+            get { return this["operation-operation-id"]; }
+            set { this["operation-operation-id"] = value; }
+        }
+
+
+        //父类信息 1.0
+
+        public object ParentId
+        {
+            get { return this["parent-id"]; }
+            set { this["parent-id"] = value; }
+        }
+
+        //子类信息 1.0
+
+        public object ChildId
+        {
+            get { return this["child-id"]; }
+            set { this["child-id"] = value; }
+        }
+
+        public object ChildName
+        {
+            get { return this["child-name"]; }
+            set { this["child-name"] = value; }
+        }
+
+        public object ChildItemId
+        {
+            get { return this["child-item-id"]; }
+            set { this["child-item-id"] = value; }
+        }
+
+        public object ChildResourceId
+        {
+            get { return this["child-resource-id"]; }
+            set { this["child-resource-id"] = value; }
+        }
+
+        public object ChildProcessId
+        {
+            get { return this["child-process-id"]; }
+            set { this["child-process-id"] = value; }
+        }
+
+        public object ChildNo
+        {
+            get { return this["child-no"]; }
+            set { this["child-no"] = value; }
+        }
+
+        public object ChildQuantity
+        {
+            get { return this["child-quantity"]; }
+            set { this["child-quantity"] = value; }
+        }
+
+        public object ChildQuantityUnit
+        {
+            get { return this["child-quantity-unit"]; }
+            set { this["child-quantity-unit"] = value; }
+        }
+
+        public object ChildDescription
+        {
+            get { return this["child-description"]; }
+            set { this["child-description"] = value; }
+        }
+
+
+        //制造信息 1.1
+
+        public object ProduceItemId
+        {
+            get { return this["produce-item-id"]; }
+            set { this["produce-item-id"] = value; }
+        }
+
+        public object ProduceResourceId
+        {
+            get { return this["produce-resource-id"]; }
+            set { this["produce-resource-id"] = value; }
+        }
+
+        public object ProduceOperationId
+        {
+            get { return this["produce-operation-id"]; }
+            set { this["produce-operation-id"] = value; }
+        }
+
+        public object ProduceType
+        {
+            get { return this["produce-type"]; }
+            set { this["produce-type"] = value; }
+        }
+
+        public object ProduceName
+        {
+            get { return this["produce-name"]; }
+            set { this["produce-name"] = value; }
+        }
+
+        public object ProduceGroup
+        {
+            get { return this["produce-group"]; }
+            set { this["produce-group"] = value; }
+        }
+
+        public object ProduceTimePlan
+        {
+            get { return this["produce-time-plan"]; }
+            set { this["produce-time-plan"] = value; }
+        }
+
+        public object ProduceQuantityPlan
+        {
+            get { return this["produce-quantity-plan"]; }
+            set { this["produce-quantity-plan"] = value; }
+        }
+
+        public object ProduceQuantityPlanUnit
+        {
+            get { return this["produce-quantity-plan-unit"]; }
+            set { this["produce-quantity-plan-unit"] = value; }
+        }
+
+        public object ProduceTime
+        {
+            get { return this["produce-time"]; }
+            set { this["produce-time"] = value; }
+        }
+
+        public object ProduceQuantity
+        {
+            get { return this["produce-quantity"]; }
+            set { this["produce-quantity"] = value; }
+        }
+
+        public object ProduceQuantityUnit
+        {
+            get { return this["produce-quantity-unit"]; }
+            set { this["produce-quantity-unit"] = value; }
+        }
+
+        public object ProduceRate
+        {
+            get { return this["produce-rate"]; }
+            set { this["produce-rate"] = value; }
+        }
+
+        public object ProducePriorityValue
+        {
+            get { return this["produce-priority-value"]; }
+            set { this["produce-priority-value"] = value; }
+        }
+
+        public object ProducePriorityCategory
+        {
+            get { return this["produce-priority-category"]; }
+            set { this["produce-priority-category"] = value; }
+        }
+
+        public object ProduceLotId
+        {
+            get { return this["produce-lot-id"]; }
+            set { this["produce-lot-id"] = value; }
+        }
+
+        public object ProduceLotType
+        {
+            get { return this["produce-lot-type"]; }
+            set { this["produce-lot-type"] = value; }
+        }
+
+        public object ProduceLotTimePlan
+        {
+            get { return this["produce-lot-time-plan"]; }
+            set { this["produce-lot-time-plan"] = value; }
+        }
+
+        public object ProduceLotQuanitityPlan
+        {
+            get { return this["produce-lot-quanitity-plan"]; }
+            set { this["produce-lot-quanitity-plan"] = value; }
+        }
+
+        public object ProduceLotQuanitityPlanUnit
+        {
+            get { return this["produce-lot-quanitity-plan-unit"]; }
+            set { this["produce-lot-quanitity-plan-unit"] = value; }
+        }
+
+        public object ProduceLotTime
+        {
+            get { return this["produce-lot-time"]; }
+            set { this["produce-lot-time"] = value; }
+        }
+
+        public object ProduceLotQuanitity
+        {
+            get { return this["produce-lot-quanitity"]; }
+            set { this["produce-lot-quanitity"] = value; }
+        }
+
+        public object ProduceLotQuanitityUnit
+        {
+            get { return this["produce-lot-quanitity-unit"]; }
+            set { this["produce-lot-quanitity-unit"] = value; }
+        }
+
+
+        //消费信息 1.1
+
+        public object ConsumeItemId
+        {
+            get { return this["consume-item-id"]; }
+            set { this["consume-item-id"] = value; }
+        }
+
+        public object ConsumeResourceId
+        {
+            get { return this["consume-resource-id"]; }
+            set { this["consume-resource-id"] = value; }
+        }
+
+        public object ConsumeOperationId
+        {
+            get { return this["consume-operation-id"]; }
+            set { this["consume-operation-id"] = value; }
+        }
+
+        public object ConsumeType
+        {
+            get { return this["consume-type"]; }
+            set { this["consume-type"] = value; }
+        }
+
+        public object ConsumeName
+        {
+            get { return this["consume-name"]; }
+            set { this["consume-name"] = value; }
+        }
+
+        public object ConsumeGroup
+        {
+            get { return this["consume-group"]; }
+            set { this["consume-group"] = value; }
+        }
+
+        public object ConsumeTimePlan
+        {
+            get { return this["consume-time-plan"]; }
+            set { this["consume-time-plan"] = value; }
+        }
+
+        public object ConsumeQuantityPlan
+        {
+            get { return this["consume-quantity-plan"]; }
+            set { this["consume-quantity-plan"] = value; }
+        }
+
+        public object ConsumeQuantityPlanUnit
+        {
+            get { return this["consume-quantity-plan-unit"]; }
+            set { this["consume-quantity-plan-unit"] = value; }
+        }
+
+        public object ConsumeTime
+        {
+            get { return this["consume-time"]; }
+            set { this["consume-time"] = value; }
+        }
+
+        public object ConsumeQuantity
+        {
+            get { return this["consume-quantity"]; }
+            set { this["consume-quantity"] = value; }
+        }
+
+        public object ConsumeQuantityUnit
+        {
+            get { return this["consume-quantity-unit"]; }
+            set { this["consume-quantity-unit"] = value; }
+        }
+
+        public object ConsumeRate
+        {
+            get { return this["consume-rate"]; }
+            set { this["consume-rate"] = value; }
+        }
+
+        public object ConsumePriorityValue
+        {
+            get { return this["consume-priority-value"]; }
+            set { this["consume-priority-value"] = value; }
+        }
+
+        public object ConsumePriorityCategory
+        {
+            get { return this["consume-priority-category"]; }
+            set { this["consume-priority-category"] = value; }
+        }
+
+        public object ConsumeLotId
+        {
+            get { return this["consume-lot-id"]; }
+            set { this["consume-lot-id"] = value; }
+        }
+
+        public object ConsumeLotType
+        {
+            get { return this["consume-lot-type"]; }
+            set { this["consume-lot-type"] = value; }
+        }
+
+        public object ConsumeLotTimePlan
+        {
+            get { return this["consume-lot-time-plan"]; }
+            set { this["consume-lot-time-plan"] = value; }
+        }
+
+        public object ConsumeLotQuanitityPlan
+        {
+            get { return this["consume-lot-quanitity-plan"]; }
+            set { this["consume-lot-quanitity-plan"] = value; }
+        }
+
+        public object ConsumeLotQuanitityPlanUnit
+        {
+            get { return this["consume-lot-quanitity-plan-unit"]; }
+            set { this["consume-lot-quanitity-plan-unit"] = value; }
+        }
+
+        public object ConsumeLotTime
+        {
+            get { return this["consume-lot-time"]; }
+            set { this["consume-lot-time"] = value; }
+        }
+
+        public object ConsumeLotQuanitity
+        {
+            get { return this["consume-lot-quanitity"]; }
+            set { this["consume-lot-quanitity"] = value; }
+        }
+
+        public object ConsumeLotQuanitityUnit
+        {
+            get { return this["consume-lot-quanitity-unit"]; }
+            set { this["consume-lot-quanitity-unit"] = value; }
+        }
+
+
+        //分配信息 1.1
+
+        public object AssignItemId
+        {
+            get { return this["assign-item-id"]; }
+            set { this["assign-item-id"] = value; }
+        }
+
+        public object AssignResourceId
+        {
+            get { return this["assign-resource-id"]; }
+            set { this["assign-resource-id"] = value; }
+        }
+
+        public object AssignOperationId
+        {
+            get { return this["assign-operation-id"]; }
+            set { this["assign-operation-id"] = value; }
+        }
+
+        public object AssignType
+        {
+            get { return this["assign-type"]; }
+            set { this["assign-type"] = value; }
+        }
+
+        public object AssignName
+        {
+            get { return this["assign-name"]; }
+            set { this["assign-name"] = value; }
+        }
+
+        public object AssignGroup
+        {
+            get { return this["assign-group"]; }
+            set { this["assign-group"] = value; }
+        }
+
+        public object AssignTimePlan
+        {
+            get { return this["assign-time-plan"]; }
+            set { this["assign-time-plan"] = value; }
+        }
+
+        public object AssignQuantityPlan
+        {
+            get { return this["assign-quantity-plan"]; }
+            set { this["assign-quantity-plan"] = value; }
+        }
+
+        public object AssignQuantityPlanUnit
+        {
+            get { return this["assign-quantity-plan-unit"]; }
+            set { this["assign-quantity-plan-unit"] = value; }
+        }
+
+        public object AssignTime
+        {
+            get { return this["assign-time"]; }
+            set { this["assign-time"] = value; }
+        }
+
+        public object AssignQuantity
+        {
+            get { return this["assign-quantity"]; }
+            set { this["assign-quantity"] = value; }
+        }
+
+        public object AssignQuantityUnit
+        {
+            get { return this["assign-quantity-unit"]; }
+            set { this["assign-quantity-unit"] = value; }
+        }
+
+        public object AssignDulation
+        {
+            get { return this["assign-dulation"]; }
+            set { this["assign-dulation"] = value; }
+        }
+
+        public object AssignDulationUnit
+        {
+            get { return this["assign-dulation-unit"]; }
+            set { this["assign-dulation-unit"] = value; }
+        }
+
+        public object AssignRate
+        {
+            get { return this["assign-rate"]; }
+            set { this["assign-rate"] = value; }
+        }
+
+        public object AssignPriorityValue
+        {
+            get { return this["assign-priority-value"]; }
+            set { this["assign-priority-value"] = value; }
+        }
+
+        public object AssignPriorityCategory
+        {
+            get { return this["assign-priority-category"]; }
+            set { this["assign-priority-category"] = value; }
+        }
+
+        public object AssignRegionId
+        {
+            get { return this["assign-region-id"]; }
+            set { this["assign-region-id"] = value; }
+        }
+
+        public object AssignRegionType
+        {
+            get { return this["assign-region-type"]; }
+            set { this["assign-region-type"] = value; }
+        }
+
+        public object AssignRegionTimePlan
+        {
+            get { return this["assign-region-time-plan"]; }
+            set { this["assign-region-time-plan"] = value; }
+        }
+
+        public object AssignRegionVolumePlan
+        {
+            get { return this["assign-region-volume-plan"]; }
+            set { this["assign-region-volume-plan"] = value; }
+        }
+
+        public object AssignRegionVolumePlanUnit
+        {
+            get { return this["assign-region-volume-plan-unit"]; }
+            set { this["assign-region-volume-plan-unit"] = value; }
+        }
+
+        public object AssignRegionTime
+        {
+            get { return this["assign-region-time"]; }
+            set { this["assign-region-time"] = value; }
+        }
+
+        public object AssignRegionVolume
+        {
+            get { return this["assign-region-volume"]; }
+            set { this["assign-region-volume"] = value; }
+        }
+
+        public object AssignRegionVolumeUnit
+        {
+            get { return this["assign-region-volume-unit"]; }
+            set { this["assign-region-volume-unit"] = value; }
+        }
+
+        public object AssignTaskId
+        {
+            get { return this["assign-task-id"]; }
+            set { this["assign-task-id"] = value; }
+        }
+
+        public object AssignTaskType
+        {
+            get { return this["assign-task-type"]; }
+            set { this["assign-task-type"] = value; }
+        }
+
+        public object AssignTaskTimePlan
+        {
+            get { return this["assign-task-time-plan"]; }
+            set { this["assign-task-time-plan"] = value; }
+        }
+
+        public object AssignTaskVolumePlan
+        {
+            get { return this["assign-task-volume-plan"]; }
+            set { this["assign-task-volume-plan"] = value; }
+        }
+
+        public object AssignTaskVolumePlanUnit
+        {
+            get { return this["assign-task-volume-plan-unit"]; }
+            set { this["assign-task-volume-plan-unit"] = value; }
+        }
+
+        public object AssignTaskTime
+        {
+            get { return this["assign-task-time"]; }
+            set { this["assign-task-time"] = value; }
+        }
+
+        public object AssignTaskVolume
+        {
+            get { return this["assign-task-volume"]; }
+            set { this["assign-task-volume"] = value; }
+        }
+
+        public object AssignTaskVolumeUnit
+        {
+            get { return this["assign-task-volume-unit"]; }
+            set { this["assign-task-volume-unit"] = value; }
+        }
+
+
+        //挂接关系 1.0
+
+        public object PeggingOrderId
+        {
+            get { return this["pegging-order-id"]; }
+            set { this["pegging-order-id"] = value; }
+        }
+
+        public object PeggingType
+        {
+            get { return this["pegging-type"]; }
+            set { this["pegging-type"] = value; }
+        }
+
+        public object PeggingQuantityPlan
+        {
+            get { return this["pegging-quantity-plan"]; }
+            set { this["pegging-quantity-plan"] = value; }
+        }
+
+        public object PeggingQuantityPlanUnit
+        {
+            get { return this["pegging-quantity-plan-unit"]; }
+            set { this["pegging-quantity-plan-unit"] = value; }
+        }
+
+        public object PeggingQuantity
+        {
+            get { return this["pegging-quantity"]; }
+            set { this["pegging-quantity"] = value; }
+        }
+
+        public object PeggingQuantityUnit
+        {
+            get { return this["pegging-quantity-unit"]; }
+            set { this["pegging-quantity-unit"] = value; }
+        }
+
+
+        //前置关系 1.0
+
+        public object PredecessorId
+        {
+            get { return this["predecessor-id"]; }
+            set { this["predecessor-id"] = value; }
+        }
+
+        public object PredecessorName
+        {
+            get { return this["predecessor-name"]; }
+            set { this["predecessor-name"] = value; }
+        }
+
+        public object PredecessorType
+        {
+            get { return this["predecessor-type"]; }
+            set { this["predecessor-type"] = value; }
+        }
+
+        public object PredecessorGroup
+        {
+            get { return this["predecessor-group"]; }
+            set { this["predecessor-group"] = value; }
+        }
+
+        public object PredecessorTime
+        {
+            get { return this["predecessor-time"]; }
+            set { this["predecessor-time"] = value; }
+        }
+
+        public object PredecessorTimeUnit
+        {
+            get { return this["predecessor-time-unit"]; }
+            set { this["predecessor-time-unit"] = value; }
+        }
+
+
+        //后置关系 1.0
+
+        public object SuccessorId
+        {
+            get { return this["successor-id"]; }
+            set { this["successor-id"] = value; }
+        }
+
+        public object SuccessorName
+        {
+            get { return this["successor-name"]; }
+            set { this["successor-name"] = value; }
+        }
+
+        public object SuccessorType
+        {
+            get { return this["successor-type"]; }
+            set { this["successor-type"] = value; }
+        }
+
+        public object SuccessorGroup
+        {
+            get { return this["successor-group"]; }
+            set { this["successor-group"] = value; }
+        }
+
+        public object SuccessorTime
+        {
+            get { return this["successor-time"]; }
+            set { this["successor-time"] = value; }
+        }
+
+        public object SuccessorTimeUnit
+        {
+            get { return this["successor-time-unit"]; }
+            set { this["successor-time-unit"] = value; }
+        }
+
+
+        //配方信息 1.3
+
+        public object RecipeId
+        {
+            get { return this["recipe-id"]; }
+            set { this["recipe-id"] = value; }
+        }
+
+        public object RecipeName
+        {
+            get { return this["recipe-name"]; }
+            set { this["recipe-name"] = value; }
+        }
+
+        public object RecipeType
+        {
+            get { return this["recipe-type"]; }
+            set { this["recipe-type"] = value; }
+        }
+
+        public object RecipeStatus
+        {
+            get { return this["recipe-status"]; }
+            set { this["recipe-status"] = value; }
+        }
+
+        public object RecipeCount
+        {
+            get { return this["recipe-count"]; }
+            set { this["recipe-count"] = value; }
+        }
+
+        public object RecipeValue
+        {
+            get { return this["recipe-value"]; }
+            set { this["recipe-value"] = value; }
+        }
+
+        public object RecipeVaueUnit
+        {
+            get { return this["recipe-vaue-unit"]; }
+            set { this["recipe-vaue-unit"] = value; }
+        }
+
+        public object RecipeTime
+        {
+            get { return this["recipe-time"]; }
+            set { this["recipe-time"] = value; }
+        }
+
+        public object RecipeDescription
+        {
+            get { return this["recipe-description"]; }
+            set { this["recipe-description"] = value; }
+        }
+
+
+        //定位信息 1.1
+
+        public object LocationId
+        {
+            get { return this["location-id"]; }
+            set { this["location-id"] = value; }
+        }
+
+        public object LocationName
+        {
+            get { return this["location-name"]; }
+            set { this["location-name"] = value; }
+        }
+
+        public object LocationType
+        {
+            get { return this["location-type"]; }
+            set { this["location-type"] = value; }
+        }
+
+        public object LocationRegion
+        {
+            get { return this["location-region"]; }
+            set { this["location-region"] = value; }
+        }
+
+        public object LocationMethod
+        {
+            get { return this["location-method"]; }
+            set { this["location-method"] = value; }
+        }
+
+        public object LocationTime
+        {
+            get { return this["location-time"]; }
+            set { this["location-time"] = value; }
+        }
+
+
+        //传递信息 1.0
+
+        public object TransferId
+        {
+            get { return this["transfer-id"]; }
+            set { this["transfer-id"] = value; }
+        }
+
+        public object TransferName
+        {
+            get { return this["transfer-name"]; }
+            set { this["transfer-name"] = value; }
+        }
+
+        public object TransferType
+        {
+            get { return this["transfer-type"]; }
+            set { this["transfer-type"] = value; }
+        }
+
+        public object TransferRegion
+        {
+            get { return this["transfer-region"]; }
+            set { this["transfer-region"] = value; }
+        }
+
+        public object TransferMethod
+        {
+            get { return this["transfer-method"]; }
+            set { this["transfer-method"] = value; }
+        }
+
+        public object TransferTime
+        {
+            get { return this["transfer-time"]; }
+            set { this["transfer-time"] = value; }
+        }
+
+
+        //进度信息 1.0
+
+        public object ProgressTime
+        {
+            get { return this["progress-time"]; }
+            set { this["progress-time"] = value; }
+        }
+
+        public object ProgressType
+        {
+            get { return this["progress-type"]; }
+            set { this["progress-type"] = value; }
+        }
+
+        public object ProgressValue
+        {
+            get { return this["progress-value"]; }
+            set { this["progress-value"] = value; }
+        }
+
+        public object ProgressValueUnit
+        {
+            get { return this["progress-value-unit"]; }
+            set { this["progress-value-unit"] = value; }
+        }
+
+        public object ProgressStatus
+        {
+            get { return this["progress-status"]; }
+            set { this["progress-status"] = value; }
+        }
+
+
+        //操作描述 4.0
+
+        public object OperationName
+        {
+            get { return this["operation-name"]; }
+            set { this["operation-name"] = value; }
+        }
+
+        public object OperationNameSecond
+        {
+            get { return this["operation-name-second"]; }
+            set { this["operation-name-second"] = value; }
+        }
+
+        public object OperationRank
+        {
+            get { return this["operation-rank"]; }
+            set { this["operation-rank"] = value; }
+        }
+
+        public object OperationCategory
+        {
+            get { return this["operation-category"]; }
+            set { this["operation-category"] = value; }
+        }
+
+        public object OperationInstruction
+        {
+            get { return this["operation-instruction"]; }
+            set { this["operation-instruction"] = value; }
+        }
+
+        public object OperationEngineering
+        {
+            get { return this["operation-engineering"]; }
+            set { this["operation-engineering"] = value; }
+        }
+
+        public object DecisionStatus
+        {
+            get { return this["decision-status"]; }
+            set { this["decision-status"] = value; }
+        }
+
+        public object CompleteStatus
+        {
+            get { return this["complete-status"]; }
+            set { this["complete-status"] = value; }
+        }
+
+        public object ResultStatus
+        {
+            get { return this["result-status"]; }
+            set { this["result-status"] = value; }
+        }
+
+
+        //计量单位 4.0
+
+        public object UnitQuantity
+        {
+            get { return this["unit-quantity"]; }
+            set { this["unit-quantity"] = value; }
+        }
+
+        public object UnitName
+        {
+            get { return this["unit-name"]; }
+            set { this["unit-name"] = value; }
+        }
+
+
+        //数量维度 4.0
+
+        public object QuantityPlanType
+        {
+            get { return this["quantity-plan-type"]; }
+            set { this["quantity-plan-type"] = value; }
+        }
+
+        public object QuantityPlan
+        {
+            get { return this["quantity-plan"]; }
+            set { this["quantity-plan"] = value; }
+        }
+
+        public object QuantityPlanUnit
+        {
+            get { return this["quantity-plan-unit"]; }
+            set { this["quantity-plan-unit"] = value; }
+        }
+
+        public object QuantityFirmType
+        {
+            get { return this["quantity-firm-type"]; }
+            set { this["quantity-firm-type"] = value; }
+        }
+
+        public object QuantityFirm
+        {
+            get { return this["quantity-firm"]; }
+            set { this["quantity-firm"] = value; }
+        }
+
+        public object QuantityFirmUnit
+        {
+            get { return this["quantity-firm-unit"]; }
+            set { this["quantity-firm-unit"] = value; }
+        }
+
+        public object QuantityResultType
+        {
+            get { return this["quantity-result-type"]; }
+            set { this["quantity-result-type"] = value; }
+        }
+
+        public object QuantityResult
+        {
+            get { return this["quantity-result"]; }
+            set { this["quantity-result"] = value; }
+        }
+
+        public object QuantityResultUnit
+        {
+            get { return this["quantity-result-unit"]; }
+            set { this["quantity-result-unit"] = value; }
+        }
+
+
+        //开始时间 4.0
+
+        public object StartTimeType
+        {
+            get { return this["start-time-type"]; }
+            set { this["start-time-type"] = value; }
+        }
+
+        public object StartTimeRequired
+        {
+            get { return this["start-time-required"]; }
+            set { this["start-time-required"] = value; }
+        }
+
+        public object StartTimeSchedule
+        {
+            get { return this["start-time-schedule"]; }
+            set { this["start-time-schedule"] = value; }
+        }
+
+        public object StartTimeRecord
+        {
+            get { return this["start-time-record"]; }
+            set { this["start-time-record"] = value; }
+        }
+
+
+        //完工时间 4.0
+
+        public object EndTimeType
+        {
+            get { return this["end-time-type"]; }
+            set { this["end-time-type"] = value; }
+        }
+
+        public object EndTimeRequired
+        {
+            get { return this["end-time-required"]; }
+            set { this["end-time-required"] = value; }
+        }
+
+        public object EndTimeSchedule
+        {
+            get { return this["end-time-schedule"]; }
+            set { this["end-time-schedule"] = value; }
+        }
+
+        public object EndTimeRecord
+        {
+            get { return this["end-time-record"]; }
+            set { this["end-time-record"] = value; }
+        }
+
+
+        //下达时间 4.0
+
+        public object ReleaseTimeType
+        {
+            get { return this["release-time-type"]; }
+            set { this["release-time-type"] = value; }
+        }
+
+        public object ReleaseTimeRequired
+        {
+            get { return this["release-time-required"]; }
+            set { this["release-time-required"] = value; }
+        }
+
+        public object ReleaseTimeSchedule
+        {
+            get { return this["release-time-schedule"]; }
+            set { this["release-time-schedule"] = value; }
+        }
+
+        public object ReleaseTimeRecord
+        {
+            get { return this["release-time-record"]; }
+            set { this["release-time-record"] = value; }
+        }
+
+        //到期时间 4.0
+
+        public object DueTimeType
+        {
+            get { return this["due-time-type"]; }
+            set { this["due-time-type"] = value; }
+        }
+
+        public object DueTimeRequired
+        {
+            get { return this["due-time-required"]; }
+            set { this["due-time-required"] = value; }
+        }
+
+        public object DueTimeSchedule
+        {
+            get { return this["due-time-schedule"]; }
+            set { this["due-time-schedule"] = value; }
+        }
+
+        public object DueTimeRecord
+        {
+            get { return this["due-time-record"]; }
+            set { this["due-time-record"] = value; }
+        }
+
+
+        //工作时长 4.0
+
+        public object ExecutionTimeType
+        {
+            get { return this["execution-time-type"]; }
+            set { this["execution-time-type"] = value; }
+        }
+
+        public object ExecutionTimeRequired
+        {
+            get { return this["execution-time-required"]; }
+            set { this["execution-time-required"] = value; }
+        }
+
+        public object ExecutionTimeSchedule
+        {
+            get { return this["execution-time-schedule"]; }
+            set { this["execution-time-schedule"] = value; }
+        }
+
+        public object ExecutionTimeRecord
+        {
+            get { return this["execution-time-record"]; }
+            set { this["execution-time-record"] = value; }
+        }
+
+
+        //优先级 4.0
+
+        public object PriorityType
+        {
+            get { return this["priority-type"]; }
+            set { this["priority-type"] = value; }
+        }
+
+        public object PriorityStatus
+        {
+            get { return this["priority-status"]; }
+            set { this["priority-status"] = value; }
+        }
+
+        public object PriorityValue
+        {
+            get { return this["priority-value"]; }
+            set { this["priority-value"] = value; }
+        }
+
+
+        //显示格式 4.0
+
+        public object DisplayName
+        {
+            get { return this["display-name"]; }
+            set { this["display-name"] = value; }
+        }
+
+        public object DisplayColor
+        {
+            get { return this["display-color"]; }
+            set { this["display-color"] = value; }
+        }
+
+        public object DisplayRow
+        {
+            get { return this["display-row"]; }
+            set { this["display-row"] = value; }
+        }
+
+        public object DisplayColumn
+        {
+            get { return this["display-column"]; }
+            set { this["display-column"] = value; }
+        }
+
+        public object Description
+        {
+            get { return this["description"]; }
+            set { this["description"] = value; }
+        }
+
+
+        //部门信息 4.0
+
+        public object DepartmentName
+        {
+            get { return this["department-name"]; }
+            set { this["department-name"] = value; }
+        }
+
+        public object DepartmentStaff
+        {
+            get { return this["department-staff"]; }
+            set { this["department-staff"] = value; }
+        }
+
+
+        //日期信息 4.0
+
+        public object DateCreate
+        {
+            get { return this["date-create"]; }
+            set { this["date-create"] = value; }
+        }
+
+        public object DateRevise
+        {
+            get { return this["date-revise"]; }
+            set { this["date-revise"] = value; }
+        }
+
+        public object DateValid
+        {
+            get { return this["date-valid"]; }
+            set { this["date-valid"] = value; }
+        }
+
+        public object DateExpire
+        {
+            get { return this["date-expire"]; }
+            set { this["date-expire"] = value; }
+        }
+    }
+}
