@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using Vellabex.Documents.Type;
 
 namespace Vellabex.Profile.Welnotia
 {

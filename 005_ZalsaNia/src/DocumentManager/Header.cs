@@ -164,7 +164,7 @@ namespace Vellabex.Documents {
                     if (attr.CalclationType != Property.CalclationTypes.Undefined) {
                         writer.WriteAttributeString("calc", Property.CalclationTypeString(attr.CalclationType));
                     }
-                    if (attr.PropertyUseType != Property.PropertyTypes.None) {
+                    if (attr.PropertyUseType != Property.PropertyTypes.Undefined) {
                         writer.WriteAttributeString("type", Property.PropertyTypeString(attr.PropertyUseType));
                     }
                     object v = attr.Value;

@@ -311,6 +311,8 @@ namespace Vellabex.Documents
                 if (reader.Depth <= depth)
                     break;
             }
+            if (this.property != null && this.constraintValue != null)
+                this.property.Value = this.constraintValue;
             return false;
         }
 
