@@ -122,6 +122,30 @@ namespace Vellabex.Messaging
 				properties = value;
 			}
 		}
+		public string UserName{
+			get{
+				return username;
+			}
+			set{
+				username = value;
+			}
+		}
+		public string Password{
+			get{
+				return password;
+			}
+			set{
+				password = value;
+			}
+		}
+		public bool CanRequestSync{
+			get{
+				return false;
+			}
+		}
+		public TransportMessage RequestMessage(TransportMessage message){
+			throw new NotSupportedException("同期リクエストに対応していません。");
+		}
 		public bool IsListening{
 			get{
 				return isListening;
@@ -148,6 +172,8 @@ namespace Vellabex.Messaging
 		private string queueName;
 		private bool isListening;
 		private NameValueCollection properties;
+		private string username;
+		private string password;
 		private QueueReceiveHandler queueReceiveHandler;
 
 		private MessageQueue CreateQueue(string path, bool canCreate){
