@@ -388,7 +388,7 @@ namespace Vellabex.Messaging
         {
             // キャッシュからコネクション情報が存在していれば参照を減らす
             ConnectionPair pair;
-            if (connectionCache.TryGetValue(serverName, out pair))
+            if (connection != null && connectionCache.TryGetValue(serverName, out pair))
             {
                 this.connection = pair.Connection;
                 pair.Count--;
@@ -399,6 +399,7 @@ namespace Vellabex.Messaging
                     connection.Close();
                     connectionCache.Remove(serverName);
                 }
+                this.connection = null;
             }
 		}
 
@@ -438,6 +439,11 @@ namespace Vellabex.Messaging
 
 		private void consumer_Listener(IMessage message)
 		{
+			if (recievedMessage != null)
+			{
+				// 取得済みの場合は確認応答せず、キューに残す
+				throw new VellabexMessagingException("メッセージは取得済みです。");
+			}
 			recievedMessage = message;
 		}
 

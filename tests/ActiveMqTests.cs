@@ -1,0 +1,38 @@
+using Vellabex.Messaging;
+using Xunit;
+
+namespace Vellabex.Tests
+{
+	/// <summary>Runs against the ActiveMQ broker that 003_part/broker/activemq.sh starts (STOMP on 127.0.0.1:61613).</summary>
+	public class ActiveMqTests : QueueEngineTests
+	{
+		protected override MessageManager Manager()
+		{
+			return new MessageManager(EngineConfig.Write("activemq", "Vellabex.Messaging.ActiveMQ.dll", "Vellabex.Messaging.ActiveMQ", "stomp://127.0.0.1:61613"));
+		}
+
+		protected override void CheckReceived(TransportMessage received, TransportMessage sent, string queue)
+		{
+			base.CheckReceived(received, sent, queue);
+			Assert.Equal(queue, received.DestinationAddress);
+		}
+
+		[Fact]
+		public void EngineRefusesPollingWhileListeningAndOpeningTwice()
+		{
+			MessageManager manager = Manager();
+			string queue = Queue("busy");
+			MessageConnector connector = manager.CreateReceiver(queue);
+			connector.Open();
+			try
+			{
+				Assert.Throws<VellabexMessagingException>(() => connector.GetMessage());
+				Assert.Throws<VellabexMessagingException>(() => connector.Open());
+			}
+			finally
+			{
+				connector.Close();
+			}
+		}
+	}
+}
