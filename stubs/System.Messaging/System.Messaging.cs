@@ -1,17 +1,17 @@
 // Stand-in for System.Messaging (MSMQ), own code, with only the members that the MSMQ engine
 // (001_VellabexMessaging/.../MSMQ.cs) calls. MSMQ is a Windows service and Mono's own
-// System.Messaging does not run that engine, so queues live here in a folder store that every
-// process on this machine shares: a queue path ("machine\Private$\name") is a folder under
-// VELLABEX_MSMQ_STORE (default: the temp folder's vellabex-msmq), a message is a file in it,
-// and a receiver claims a message by renaming its file, so each message is received once.
+// System.Messaging does not run that engine, so queues live in a folder store that every
+// process on this machine shares (stubs/Shared/FolderQueue.cs): a queue path
+// ("machine\Private$\name") is a folder under VELLABEX_MSMQ_STORE (default: the temp folder's
+// vellabex-msmq).
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
+using Vellabex.Stubs;
 
 namespace System.Messaging
 {
@@ -77,11 +77,13 @@ namespace System.Messaging
 		private static readonly string Store = Environment.GetEnvironmentVariable("VELLABEX_MSMQ_STORE")
 			?? Path.Combine(Path.GetTempPath(), "vellabex-msmq");
 		private readonly string path;
+		private readonly FolderQueue folder;
 		private volatile bool closed;
 
 		public MessageQueue(string path)
 		{
 			this.path = path;
+			folder = new FolderQueue(Store, path);
 			MessageReadPropertyFilter = new MessagePropertyFilter();
 			Formatter = new XmlMessageFormatter(new Type[0]);
 		}
@@ -100,30 +102,24 @@ namespace System.Messaging
 			}
 		}
 
-		private string Folder { get { return Path.Combine(Store, path.ToLowerInvariant().Replace('\\', '/')); } }
-
-		public static bool Exists(string path) { return Directory.Exists(new MessageQueue(path).Folder); }
+		public static bool Exists(string path) { return new MessageQueue(path).folder.Exists; }
 
 		public static MessageQueue Create(string path)
 		{
 			var queue = new MessageQueue(path);
-			Directory.CreateDirectory(queue.Folder);
+			queue.folder.Create();
 			return queue;
 		}
 
-		public bool CanRead { get { return Directory.Exists(Folder); } }
+		public bool CanRead { get { return folder.Exists; } }
 
 		public void Send(object obj)
 		{
 			Message message = obj as Message ?? new Message(obj);
-			string name = DateTime.UtcNow.Ticks.ToString("D20") + "-" + Guid.NewGuid().ToString("N");
-			string temp = Path.Combine(Folder, name + ".tmp");
-			using (StreamWriter writer = new StreamWriter(temp))
-			{
-				writer.WriteLine(message.ResponseQueue != null ? message.ResponseQueue.path : "");
-				Formatter.Write(writer, message.Body);
-			}
-			File.Move(temp, Path.Combine(Folder, name + ".msg"));
+			var text = new StringWriter();
+			text.WriteLine(message.ResponseQueue != null ? message.ResponseQueue.path : "");
+			Formatter.Write(text, message.Body);
+			folder.Put(text.ToString());
 		}
 
 		public Message Receive(TimeSpan timeout)
@@ -151,37 +147,17 @@ namespace System.Messaging
 
 		public void Close() { closed = true; }
 
-		/// <summary>Claims the oldest message file by renaming it; null once the deadline passes or the queue is closed.</summary>
 		private Message WaitForMessage(DateTime deadline)
 		{
-			while (true)
-			{
-				if (!Directory.Exists(Folder)) throw new MessageQueueException("The queue does not exist: " + path);
-				foreach (string file in Directory.GetFiles(Folder, "*.msg").OrderBy(f => f, StringComparer.Ordinal))
-				{
-					if (closed) return null;
-					string claimed = file + "." + Guid.NewGuid().ToString("N");
-					try { File.Move(file, claimed); }
-					catch (IOException) { continue; }
-					return Read(claimed);
-				}
-				if (closed || DateTime.UtcNow >= deadline) return null;
-				Thread.Sleep(20);
-			}
-		}
-
-		private Message Read(string file)
-		{
-			using (StreamReader reader = new StreamReader(file))
-			{
-				string response = reader.ReadLine();
-				var message = new Message(Formatter.Read(reader));
-				message.ResponseQueue = response.Length > 0 ? new MessageQueue(response) : null;
-				message.DestinationQueue = this;
-				reader.Close();
-				File.Delete(file);
-				return message;
-			}
+			if (!folder.Exists) throw new MessageQueueException("The queue does not exist: " + path);
+			string text = folder.Take(deadline, () => closed);
+			if (text == null) return null;
+			var reader = new StringReader(text);
+			string response = reader.ReadLine();
+			var message = new Message(Formatter.Read(reader));
+			message.ResponseQueue = response.Length > 0 ? new MessageQueue(response) : null;
+			message.DestinationQueue = this;
+			return message;
 		}
 
 		private class ReceiveResult : IAsyncResult

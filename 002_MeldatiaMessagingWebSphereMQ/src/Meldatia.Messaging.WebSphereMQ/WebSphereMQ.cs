@@ -73,6 +73,43 @@ namespace Vellabex.Messaging
 				properties = value;
 			}
 		}
+
+		//接続ユーザー名
+		private string username;
+		public string UserName
+		{
+			get
+			{
+				return username;
+			}
+			set
+			{
+				username = value;
+			}
+		}
+
+		//接続パスワード
+		private string password;
+		public string Password
+		{
+			get
+			{
+				return password;
+			}
+			set
+			{
+				password = value;
+			}
+		}
+
+		//同期リクエストには対応しない
+		public bool CanRequestSync
+		{
+			get
+			{
+				return false;
+			}
+		}
 		#endregion
 
 		#region メソッド
@@ -292,6 +329,14 @@ namespace Vellabex.Messaging
 			return transport;
 		}
 		
+		/// <summary>
+		/// 同期リクエスト（未対応）
+		/// </summary>
+		public TransportMessage RequestMessage(TransportMessage message)
+		{
+			throw new NotSupportedException("同期リクエストに対応していません。");
+		}
+
 		/// <summary>
 		/// キューの受信を監視する
 		/// </summary>
