@@ -24,7 +24,6 @@ namespace IBM.WMQ
 		public const int MQMT_REQUEST = 1;
 		public const int MQRO_NEW_MSG_ID = 0;
 		public const int MQRC_NO_MSG_AVAILABLE = 2033;
-		public const int MQRC_CONNECTION_BROKEN = 2009;
 	}
 
 	public static class MQEnvironment
@@ -119,7 +118,6 @@ namespace IBM.WMQ
 
 		public MQQueue AccessQueue(string queueName, int openOptions)
 		{
-			if (!IsConnected) throw new MQException(MQC.MQRC_CONNECTION_BROKEN, "Not connected to " + name);
 			return new MQQueue(queueName, new FolderQueue(Store, name + "/" + queueName));
 		}
 

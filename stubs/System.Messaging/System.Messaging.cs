@@ -5,7 +5,6 @@
 // ("machine\Private$\name") is a folder under VELLABEX_MSMQ_STORE (default: the temp folder's
 // vellabex-msmq).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -35,13 +34,7 @@ namespace System.Messaging
 		public bool DestinationQueue { get; set; }
 	}
 
-	public interface IMessageFormatter
-	{
-		void Write(TextWriter writer, object body);
-		object Read(TextReader reader);
-	}
-
-	public class XmlMessageFormatter : IMessageFormatter
+	public class XmlMessageFormatter
 	{
 		private readonly Type[] targetTypes;
 		public XmlMessageFormatter(Type[] targetTypes) { this.targetTypes = targetTypes; }
@@ -90,7 +83,7 @@ namespace System.Messaging
 
 		public event ReceiveCompletedEventHandler ReceiveCompleted;
 		public MessagePropertyFilter MessageReadPropertyFilter { get; set; }
-		public IMessageFormatter Formatter { get; set; }
+		public XmlMessageFormatter Formatter { get; set; }
 
 		/// <summary>The queue's name without the machine: "private$\name" for a private queue.</summary>
 		public string QueueName
