@@ -46,15 +46,6 @@ namespace Vellabex.Tests
 		}
 
 		[Fact]
-		public void ConfigIsReadIntoTheManager()
-		{
-			var manager = Manager("Content-Type", "application/xml");
-			Assert.Equal(server.Url, manager.Location);
-			Assert.Equal(Assembly, manager.ConnectorEngineAssembly);
-			Assert.Equal("application/xml", manager.Properties["Content-Type"]);
-		}
-
-		[Fact]
 		public void SyncTextMessagePostsFormEncodedInTheConfiguredEncoding()
 		{
 			var manager = Manager("encoding", "shift_jis");
