@@ -18,6 +18,12 @@ namespace Vellabex.Tests
 		}
 
 		[Fact]
+		public void DefaultLocationReachesTheBroker()
+		{
+			PollsInOrderThenNull(new MessageManager(EngineConfig.Write("activemq-default", "Vellabex.Messaging.ActiveMQ.dll", "Vellabex.Messaging.ActiveMQ", null)));
+		}
+
+		[Fact]
 		public void EngineRefusesPollingWhileListeningAndOpeningTwice()
 		{
 			MessageManager manager = Manager();

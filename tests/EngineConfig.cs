@@ -13,7 +13,10 @@ namespace Vellabex.Tests
 			var xml = new StringBuilder("<Vellabex.Messaging>");
 			xml.Append("<QueueEngineAssembly>" + assembly + "</QueueEngineAssembly>");
 			xml.Append("<QueueEngineClassName>" + className + "</QueueEngineClassName>");
-			xml.Append("<Location>" + SecurityElement.Escape(location) + "</Location>");
+			if (location != null)
+			{
+				xml.Append("<Location>" + SecurityElement.Escape(location) + "</Location>");
+			}
 			for (int i = 0; i + 1 < properties.Length; i += 2)
 			{
 				xml.Append("<Property name=\"" + properties[i] + "\">" + SecurityElement.Escape(properties[i + 1]) + "</Property>");

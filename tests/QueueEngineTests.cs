@@ -19,7 +19,11 @@ namespace Vellabex.Tests
 		[Fact]
 		public void SentMessagesArePolledInOrderThenNull()
 		{
-			MessageManager manager = Manager();
+			PollsInOrderThenNull(Manager());
+		}
+
+		protected static void PollsInOrderThenNull(MessageManager manager)
+		{
 			string queue = Queue("poll");
 			manager.SenderId = "sender";
 			manager.SendTextMessage("<one/>", queue);
