@@ -8,7 +8,12 @@ namespace Vellabex.Tests
 	{
 		protected override MessageManager Manager()
 		{
-			return new MessageManager(EngineConfig.Write("activemq", "Vellabex.Messaging.ActiveMQ.dll", "Vellabex.Messaging.ActiveMQ", "stomp://127.0.0.1:61613"));
+			return Manager("stomp://127.0.0.1:61613");
+		}
+
+		static MessageManager Manager(string location)
+		{
+			return new MessageManager(EngineConfig.Write("activemq", "Vellabex.Messaging.ActiveMQ.dll", "Vellabex.Messaging.ActiveMQ", location));
 		}
 
 		protected override void CheckReceived(TransportMessage received, TransportMessage sent, string queue)
@@ -20,7 +25,7 @@ namespace Vellabex.Tests
 		[Fact]
 		public void DefaultLocationReachesTheBroker()
 		{
-			PollsInOrderThenNull(new MessageManager(EngineConfig.Write("activemq-default", "Vellabex.Messaging.ActiveMQ.dll", "Vellabex.Messaging.ActiveMQ", null)));
+			PollsInOrderThenNull(Manager(null));
 		}
 
 		[Fact]

@@ -25,7 +25,7 @@ namespace Vellabex.Tests
 		public void MessagesStayWithinTheirQueueManager()
 		{
 			string queue = Queue("local");
-			Manager(@"127.0.0.1:1414:SYSTEM.DEF.SVRCONN\QM1").SendTextMessage("<a/>", queue);
+			Manager().SendTextMessage("<a/>", queue);
 			Assert.Null(Manager("QM2").ReceiveTextMessage(queue));
 			Assert.Equal("<a/>", Manager("QM1").ReceiveTextMessage(queue));
 		}

@@ -224,10 +224,16 @@ namespace Apache.NMS.ActiveMQ
 			}
 			catch (Exception ex)
 			{
-				error = error ?? ex.Message;
-				connected.Set();
-				lock (receipts) foreach (var waiting in receipts.Values) waiting.Set();
+				Fail(ex.Message);
 			}
+		}
+
+		/// <summary>Keeps the first error and wakes everyone who waits for the broker.</summary>
+		private void Fail(string message)
+		{
+			error = error ?? message;
+			connected.Set();
+			lock (receipts) foreach (var waiting in receipts.Values) waiting.Set();
 		}
 
 		private void Handle(string command, Dictionary<string, string> headers, string body)
@@ -248,9 +254,7 @@ namespace Apache.NMS.ActiveMQ
 			}
 			else if (command == "ERROR")
 			{
-				error = headers.TryGetValue("message", out value) ? value : body;
-				connected.Set();
-				lock (receipts) foreach (var waiting in receipts.Values) waiting.Set();
+				Fail(headers.TryGetValue("message", out value) ? value : body);
 			}
 			else if (command == "MESSAGE")
 			{
