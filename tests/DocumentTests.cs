@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Vellabex.Documents;
 using Xunit;
 
@@ -29,6 +30,7 @@ namespace Vellabex.Tests
 			Header header = doc.CreateHeader();
 			header.Title = "stock";
 			header["product-name"] = "Widget";
+			header.CreateProperty("user:lot").Value = "L7";
 			doc.CreateCondition()["product-class"] = "finished";
 			DomainObject widget = doc.CreateDomainObject();
 			widget.Id = "P1";
@@ -68,6 +70,9 @@ namespace Vellabex.Tests
 			Assert.Equal(Error.ErrorTypes.Warning, doc.Errors[0].ErrorType);
 			Assert.Equal("stock", doc.MainHeader.Title);
 			Assert.Equal("Widget", doc.MainHeader["product-name"]);
+			Assert.Equal("L7", doc.MainHeader["user:lot"]);
+			Header compact = receiver.ReadMessage(Regex.Replace(sent.XmlString(), @">\s+<", "><")).Documents[0].MainHeader;
+			Assert.Equal("Widget", compact["product-name"]);
 			Assert.Equal("finished", doc.Conditions.Single()["product-class"]);
 			Assert.Equal(new object[] { "P1", "P2" }, doc.DomainObjects.Select(o => o.Id));
 
@@ -145,7 +150,10 @@ namespace Vellabex.Tests
 			product.AddProperty("product-name", "Name", true, true, false, "name");
 			product.AddPropertyExtended("shelf", "Shelf", false, false, Property.DataTypes.Qty, "shelf no");
 			product.AddPropertyLinked("customer-name", "Customer", "customer-id", "Customer", false, false, null);
-			product.AddEvent("restock", "stock-value", ImplementEvent.EventTypes.Enter, TimeSpan.FromMinutes(5), "low stock");
+			Selection restock = product.AddEvent("restock", "stock-value", ImplementEvent.EventTypes.Enter, TimeSpan.FromMinutes(5), "low stock").CreateSelection();
+			restock["product-name"] = "Wid";
+			Assert.Equal("Wid", restock["product-name"]);
+			server.Implement.AddDocument("Unlisted", null).AddProperty("note", "Note", false, false, false, null);
 
 			TransactionMessage show = server.CreateProfileMessage(Document.ActionTypes.Show);
 			Assert.Equal("server", show.Implement.Id);
@@ -159,6 +167,7 @@ namespace Vellabex.Tests
 			Assert.Equal(Property.DataTypes.Qty, got.GetProperty("shelf").DataType);
 			Assert.Equal("customer-id:Customer", got.GetProperty("customer-name").Link);
 			Assert.Equal(TimeSpan.FromMinutes(5), got.GetEvent("restock").Cycle);
+			Assert.Equal("note", read.ImplementObtained.GetDocument("Unlisted").Properties.Single().Name);
 
 			Assert.Equal(Document.ActionTypes.Get, client.ReadMessage(client.CreateProfileMessage(Document.ActionTypes.Get).XmlString()).ImplementObtainedAction);
 			Assert.Equal(Document.ActionTypes.Notify, client.ReadMessage(server.CreateProfileMessage(Document.ActionTypes.Notify).XmlString()).ImplementObtainedAction);

@@ -124,7 +124,11 @@ namespace Vellabex.Documents {
             if (attr == null) {
                 PropertyProfile prof = this.objectClass.GetProperty(name);
                 if (prof == null) {
-                    throw new VellabexDocumentsException("指定したプロパティは定義されていません。" + name);
+                    if (name.IndexOf("user:") == 0) {
+                        prof = document.Profile.defaultProperty;
+                    } else {
+                        throw new VellabexDocumentsException("指定したプロパティは定義されていません。" + name);
+                    }
                 }
                 attr = new Property(prof);
                 attr.name = name;

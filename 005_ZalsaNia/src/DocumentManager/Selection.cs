@@ -203,8 +203,8 @@ namespace Vellabex.Documents {
                 attr = new Property(profile);
                 attr.name = name;
                 attr.PropertyUseType = Property.PropertyTypes.Selection;
-                this.Properties.Add(attr);
             }
+            this.Properties.Add(attr);
             return attr;
         }
 

@@ -255,7 +255,9 @@ namespace Vellabex.Documents {
       this.option = reader.GetAttribute("option");
       this.profileStr = reader.GetAttribute("profile");
       this.definition = manager.Profile.GetDocument(name);
-      this.domainObjectProfile = manager.Profile.GetObject(definition.ObjectName);
+      if (definition != null) {
+        this.domainObjectProfile = manager.Profile.GetObject(definition.ObjectName);
+      }
       int depth = reader.Depth;
       bool needRead = true;
       while (!needRead || reader.Read()) {
@@ -275,7 +277,9 @@ namespace Vellabex.Documents {
             if (prop.definition == null || prop.Extended) {
               // オーバーライド先にない場合はUserProperty
               prop.Extended = true;
-              prop.definition = domainObjectProfile.AddUserProperty(prop.Name, prop.DataType, prop.Description);
+              if (domainObjectProfile != null) {
+                prop.definition = domainObjectProfile.AddUserProperty(prop.Name, prop.DataType, prop.Description);
+              }
               if (prop.Title == null) {
                 prop.Title = prop.Name;
               }

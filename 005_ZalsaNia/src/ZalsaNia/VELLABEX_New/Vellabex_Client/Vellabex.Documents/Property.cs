@@ -352,7 +352,7 @@ namespace Vellabex.Documents {
       this.CalclationType = ParseCalculationType(reader.GetAttribute("calc"));
       int depth = reader.Depth;
       while (reader.Read()) {
-        if (reader.NodeType == XmlNodeType.Element && reader.NamespaceURI == manager.NsWELNOTIA) {
+        if (reader.NodeType == XmlNodeType.Element && reader.NamespaceURI == manager.NsWELNOTIA && reader.Depth > depth) {
           _value = reader.GetAttribute("value");
         }
         if (reader.Depth <= depth) {
