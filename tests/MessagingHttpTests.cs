@@ -105,6 +105,10 @@ namespace Vellabex.Tests
 			Assert.Equal(manager.ReceiveConnectorName, received.ReplyTo);
 			Assert.Same(ui, handlerThread);
 			manager.CloseAll();
+
+			manager.ReceiveConnectorName = null;
+			manager.SendTextMessage("<b/>", "other");
+			Assert.Equal("other", server.LastSendTo);
 		}
 
 		[Fact]

@@ -84,7 +84,7 @@ namespace Vellabex.Messaging
 		static Dictionary<string, HttpService> services = new Dictionary<string, HttpService>();
 		private void OnReceiveResponseMessage(TransportMessage message)
 		{
-			if (services.ContainsKey(message.ReplyTo))
+			if (message.ReplyTo != null && services.ContainsKey(message.ReplyTo))
 			{
 				HttpService httpService = services[message.ReplyTo];
 				httpService.OnReceiveResponseMessageInner(message);
