@@ -84,6 +84,9 @@ namespace Vellabex.Tests
 			{
 				Assert.Equal("<answer n=\"1\"/>", client.SyncTextMessage("<ask n=\"1\"/>", service));
 				Assert.Equal("<answer n=\"2\"/>", client.SyncTextMessage("<ask n=\"2\"/>", service));
+				TransportMessage again = client.CreateMessage("<ask n=\"3\"/>");
+				client.SyncMessage(again, service);
+				Assert.Equal("<answer n=\"3\"/>", client.SyncMessage(again, service).Message);
 			}
 			finally
 			{

@@ -34,6 +34,11 @@ namespace Vellabex.Tests
 		public void EmptyMessageIsRefused()
 		{
 			Assert.Throws<VellabexMessagingException>(() => Manager().SendTextMessage("", Queue("empty")));
+			MessageManager manager = Manager();
+			manager.ReceiveConnectorName = Queue("reply");
+			TransportMessage empty = manager.CreateMessage("");
+			Assert.Throws<VellabexMessagingException>(() => manager.SyncMessage(empty, Queue("empty")));
+			Assert.Throws<VellabexMessagingException>(() => manager.SyncMessage(empty, Queue("empty")));
 		}
 	}
 }

@@ -527,7 +527,15 @@ namespace Vellabex.Messaging
 			waitingList.Add( key, waiting);
 
 			// 送信処理
-			SendMessage( sendMessage, connector);
+			try
+			{
+				SendMessage( sendMessage, connector);
+			}
+			catch
+			{
+				waitingList.Remove( key);
+				throw;
+			}
 
 			// 受信待ち
 			while (true)
@@ -573,6 +581,7 @@ namespace Vellabex.Messaging
 
 			// リターン:応答メッセージ
 			TransportMessage result = waiting.message;
+			waitingList.Remove( key);
 
 			return result;
  		}
