@@ -29,6 +29,16 @@ namespace Vellabex.Tests
 		}
 
 		[Fact]
+		public void ReceiverConnectsToItsOwnManagersBroker()
+		{
+			MessageConnector connector = Manager().CreateReceiver(Queue("own"));
+			Manager("tcp://localhost:1").CreateReceiver(Queue("elsewhere"));
+			connector.Open();
+			Assert.True(connector.IsConnected);
+			connector.Close();
+		}
+
+		[Fact]
 		public void EngineRefusesPollingWhileListeningAndOpeningTwice()
 		{
 			MessageManager manager = Manager();

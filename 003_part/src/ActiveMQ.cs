@@ -32,12 +32,12 @@ namespace Vellabex.Messaging
 		private NameValueCollection properties;
 		private string username;
 		private string password;
+		private readonly ConnectionFactory connectionFactory = new ConnectionFactory();
 
 		#endregion
 
 		#region private メンバー静的フィールド
 
-		private static readonly ConnectionFactory connectionFactory = new ConnectionFactory();
 		private static Dictionary<string, ConnectionPair> connectionCache = new Dictionary<string, ConnectionPair>();
 
 		#endregion
