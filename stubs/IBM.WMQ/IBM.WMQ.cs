@@ -54,7 +54,13 @@ namespace IBM.WMQ
 
 		public int MessageType { get; set; }
 		public int Report { get; set; }
-		public byte[] CorrelationId { get; set; }
+		private byte[] correlationId = new byte[24];
+		/// <summary>Always 24 bytes: a shorter id is padded with NULs, as a queue manager does.</summary>
+		public byte[] CorrelationId
+		{
+			get { return correlationId; }
+			set { correlationId = new byte[24]; Array.Copy(value, correlationId, Math.Min(value.Length, 24)); }
+		}
 		public string ReplyToQueueManagerName { get; set; }
 		public string ReplyToQueueName { get; set; }
 		public int MessageLength { get { return data.Length; } }
@@ -81,7 +87,7 @@ namespace IBM.WMQ
 		{
 			return new XElement("Message",
 				new XAttribute("type", MessageType), new XAttribute("report", Report),
-				new XAttribute("correlation", Convert.ToBase64String(CorrelationId ?? new byte[0])),
+				new XAttribute("correlation", Convert.ToBase64String(CorrelationId)),
 				new XAttribute("replyToQueueManager", ReplyToQueueManagerName ?? ""),
 				new XAttribute("replyToQueue", ReplyToQueueName ?? ""),
 				properties.Where(p => p.Value != null).Select(p => new XElement("Property", new XAttribute("name", p.Key), p.Value)),

@@ -143,7 +143,8 @@ namespace Vellabex.Messaging
 						if(connection != null && connection.IsConnected)
 							connection.Disconnect();
 
-						throw new VellabexMessagingException("リクエストキューからのメッセージの取得に失敗しました。\n" + e.Message);
+						isListening = false;
+						return;
 					}
 				}
 
@@ -232,7 +233,7 @@ namespace Vellabex.Messaging
 			sendMessage.MessageType				= MQC.MQMT_REQUEST;
 			sendMessage.WriteString(message.Message);
 			sendMessage.CorrelationId			= Encoding.UTF8.GetBytes(message.TransportId);
-			sendMessage.ReplyToQueueManagerName = location;
+			sendMessage.ReplyToQueueManagerName = new WMQLocation(location).queueManagerName;
 			sendMessage.SetStringProperty("SenderId", message.SenderId);
 			sendMessage.ReplyToQueueName		= message.ReplyTo;
 			
@@ -320,7 +321,7 @@ namespace Vellabex.Messaging
 			string		message			= recieveMessage.ReadString(recieveMessage.MessageLength);
 			string		replyTo			= recieveMessage.ReplyToQueueName;
 			string		transportId		= Encoding.UTF8.GetString(recieveMessage.CorrelationId);
-			TransportMessage transport	= new TransportMessage(transportId);
+			TransportMessage transport	= new TransportMessage(transportId.Trim('\0'));
 
 			//TransportMessageを生成
 			transport.ReplyTo = replyTo;
@@ -448,7 +449,7 @@ namespace Vellabex.Messaging
 		private class WMQLocation
 		{
 			internal readonly string queueManagerName;
-			internal readonly string hostName = "localhost";
+			internal readonly string hostName;
 			internal readonly int    port     = 1414;
 			internal readonly string channelName = "SYSTEM.DEF.SVRCONN";
 			
