@@ -153,6 +153,7 @@ namespace Vellabex.Tests
 			Selection restock = product.AddEvent("restock", "stock-value", ImplementEvent.EventTypes.Enter, TimeSpan.FromMinutes(5), "low stock").CreateSelection();
 			restock["product-name"] = "Wid";
 			Assert.Equal("Wid", restock["product-name"]);
+			Assert.Null(restock.GetDomainObjectProfile());
 			server.Implement.AddDocument("Unlisted", null).AddProperty("note", "Note", false, false, false, null);
 
 			TransactionMessage show = server.CreateProfileMessage(Document.ActionTypes.Show);

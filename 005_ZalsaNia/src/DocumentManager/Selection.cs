@@ -170,7 +170,7 @@ namespace Vellabex.Documents {
         /// <returns>ドメインオブジェクトのプロファイルを返します。</returns>
         public DomainObjectProfile GetDomainObjectProfile() {
             foreach (Property p in properties) {
-                if (properties.Count > 0) {
+                if (properties.Count > 0 && p.Profile != null) {
                     DomainObjectProfile profile = p.Profile.GetMultipleDefinition();
                     if (profile != null) return profile;
                 }
