@@ -154,7 +154,9 @@ namespace Vellabex.Tests
 			restock["product-name"] = "Wid";
 			Assert.Equal("Wid", restock["product-name"]);
 			Assert.Null(restock.GetDomainObjectProfile());
-			server.Implement.AddDocument("Unlisted", null).AddProperty("note", "Note", false, false, false, null);
+			ImplementDocument unlisted = server.Implement.AddDocument("Unlisted", null);
+			unlisted.AddProperty("note", "Note", false, false, false, null);
+			unlisted.AddPropertyExtended("bin", "Bin", false, false, Property.DataTypes.Qty, null);
 
 			TransactionMessage show = server.CreateProfileMessage(Document.ActionTypes.Show);
 			Assert.Equal("server", show.Implement.Id);
@@ -168,7 +170,7 @@ namespace Vellabex.Tests
 			Assert.Equal(Property.DataTypes.Qty, got.GetProperty("shelf").DataType);
 			Assert.Equal("customer-id:Customer", got.GetProperty("customer-name").Link);
 			Assert.Equal(TimeSpan.FromMinutes(5), got.GetEvent("restock").Cycle);
-			Assert.Equal("note", read.ImplementObtained.GetDocument("Unlisted").Properties.Single().Name);
+			Assert.Equal(new[] { "note", "bin" }, read.ImplementObtained.GetDocument("Unlisted").Properties.Select(p => p.Name));
 
 			Assert.Equal(Document.ActionTypes.Get, client.ReadMessage(client.CreateProfileMessage(Document.ActionTypes.Get).XmlString()).ImplementObtainedAction);
 			Assert.Equal(Document.ActionTypes.Notify, client.ReadMessage(server.CreateProfileMessage(Document.ActionTypes.Notify).XmlString()).ImplementObtainedAction);

@@ -142,7 +142,7 @@ namespace Vellabex.Documents {
       bool typical, 
       Property.DataTypes dataType, 
       string description) {
-      PropertyProfile ud = domainObjectProfile.GetProperty(name);
+      PropertyProfile ud = domainObjectProfile != null ? domainObjectProfile.GetProperty(name) : null;
       ImplementProperty impl = AddProperty(name, title, use, typical, false, description);
       if (definition != null) {
         if (ud != null) {
