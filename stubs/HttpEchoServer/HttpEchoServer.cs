@@ -1,4 +1,4 @@
-// Stand-in: a small HTTP server for the HttpService engine (006_part), own code.
+// Stand-in: a small HTTP server for the HttpService engine (Vellabex.Messaging.HttpService), own code.
 // It listens on 127.0.0.1 at the port it is given and answers each POST with what
 // it received: the "xml" form field, decoded with the request's encoding, or the raw
 // application/xml body. It stands for the HTTP endpoint of a partner application.
