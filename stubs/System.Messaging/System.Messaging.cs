@@ -1,5 +1,5 @@
 // Stand-in for System.Messaging (MSMQ), own code, with only the members that the MSMQ engine
-// (001_VellabexMessaging/.../MSMQ.cs) calls. MSMQ is a Windows service and Mono's own
+// (Vellabex.Messaging.MSMQ/MSMQ.cs) calls. MSMQ is a Windows service and Mono's own
 // System.Messaging does not run that engine, so queues live in a folder store that every
 // process on this machine shares (stubs/Shared/FolderQueue.cs): a queue path
 // ("machine\Private$\name") is a folder under VELLABEX_MSMQ_STORE (default: the temp folder's
