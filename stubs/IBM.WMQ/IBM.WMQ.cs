@@ -1,5 +1,5 @@
 // Stand-in for IBM's WebSphere MQ client (IBM.WMQ), own code, with only the members that the
-// WebSphere MQ engine (002_MeldatiaMessagingWebSphereMQ/.../WebSphereMQ.cs) calls. Neither IBM's
+// WebSphere MQ engine (Vellabex.Messaging.WebSphereMQ/WebSphereMQ.cs) calls. Neither IBM's
 // client nor a queue manager can be had here, so each queue manager is a folder store that every
 // process on this machine shares (stubs/Shared/FolderQueue.cs), under VELLABEX_WMQ_STORE
 // (default: the temp folder's vellabex-wmq): queue manager QM's queue Q is the folder QM/Q.
