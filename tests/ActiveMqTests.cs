@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Vellabex.Tests
 {
-	/// <summary>Runs against the ActiveMQ broker that 003_part/broker/activemq.sh starts (STOMP on 127.0.0.1:61613).</summary>
+	/// <summary>Runs against the ActiveMQ broker that Vellabex.Messaging.ActiveMQ/broker/activemq.sh starts (STOMP on 127.0.0.1:61613).</summary>
 	public class ActiveMqTests : QueueEngineTests
 	{
 		protected override MessageManager Manager()

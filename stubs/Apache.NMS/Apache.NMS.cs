@@ -1,5 +1,5 @@
 // Stand-in for the Apache NMS client (Apache.NMS / Apache.NMS.ActiveMQ), own code, with only the
-// members that the ActiveMQ engine (003_part/src/ActiveMQ.cs) calls. NuGet does not serve NMS here,
+// members that the ActiveMQ engine (Vellabex.Messaging.ActiveMQ/ActiveMQ.cs) calls. NuGet does not serve NMS here,
 // so this client talks STOMP 1.1 to a real ActiveMQ broker: the BrokerUri's host and port are
 // the broker's STOMP connector (e.g. stomp://127.0.0.1:61613). Message properties travel as
 // STOMP headers; a consumer takes one message at a time and acknowledges it once its listener
