@@ -9,7 +9,7 @@ namespace Vellabex.Profile.Welnotia
         {
         }
 
-		#region 物件特徵：編號（2/5） 
+		#region 物件特徵：編號 
 		public object EquipmentId { get { return this["equipment-id"]; } set { this["equipment-id"] = value; } } 
 		public object EquipmentClass { get { return this["equipment-class"]; } set { this["equipment-class"] = value; } } 
 		public object EquipmentPartyId { get { return this["equipment-party-id"]; } set { this["equipment-party-id"] = value; } } 
@@ -61,7 +61,7 @@ namespace Vellabex.Profile.Welnotia
 		public object CapacityDescription { get { return this["capacity-description"]; } set { this["capacity-description"] = value; } } 
 		#endregion 
 
-		#region 物件特徵：定義（2/4） 
+		#region 物件特徵：定義 
 		public object EquipmentName { get { return this["equipment-name"]; } set { this["equipment-name"] = value; } } 
 		public object EquipmentNameSecond { get { return this["equipment-name-second"]; } set { this["equipment-name-second"] = value; } } 
 		public object EquipmentRank { get { return this["equipment-rank"]; } set { this["equipment-rank"] = value; } } 

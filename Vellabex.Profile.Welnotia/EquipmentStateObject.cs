@@ -1,5 +1,4 @@
 using Vellabex.Documents;
-using Vellabex;
 namespace Vellabex.Profile.Welnotia
 {
 	//设备状态对象

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using Vellabex.Documents;
 
 namespace Vellabex.Profile.Welnotia

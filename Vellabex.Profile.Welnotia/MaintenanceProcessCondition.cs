@@ -494,7 +494,7 @@ namespace Vellabex.Profile.Welnotia
 
         #endregion
 
-        #region OpearationStep
+        #region OperationStep
 
         /// <summary>工序步骤ID</summary>
         public object OperationStepId
@@ -579,7 +579,7 @@ namespace Vellabex.Profile.Welnotia
             set { this["capability-description"] = value; }
         }
 
-        #region Name, Identd, Categoryd
+        #region Name, Rank, Category
 
         /// <summary>设备名称</summary>
         public object MaintenanceName

@@ -1,4 +1,3 @@
-using System.Security.Principal;
 using Vellabex.Documents;
 
 namespace Vellabex.Profile.Welnotia

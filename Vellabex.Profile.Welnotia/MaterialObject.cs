@@ -9,7 +9,7 @@ namespace Vellabex.Profile.Welnotia
         {
         }
 
-		#region 物件特徵：編號（2/5） 
+		#region 物件特徵：編號 
 		public object MaterialId { get { return this["material-id"]; } set { this["material-id"] = value; } } 
 		public object MaterialClass { get { return this["material-class"]; } set { this["material-class"] = value; } } 
 		public object MaterialPartyId { get { return this["material-party-id"]; } set { this["material-party-id"] = value; } } 
@@ -81,7 +81,7 @@ namespace Vellabex.Profile.Welnotia
 		public object StockTime { get { return this["stock-time"]; } set { this["stock-time"] = value; } } 
 		#endregion 
 
-		#region 物件特徵：定義（2/4） 
+		#region 物件特徵：定義 
 		public object MaterialName { get { return this["material-name"]; } set { this["material-name"] = value; } } 
 		public object MaterialNameSecond { get { return this["material-name-second"]; } set { this["material-name-second"] = value; } } 
 		public object MaterialRank { get { return this["material-rank"]; } set { this["material-rank"] = value; } } 

@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-
 using Vellabex.Documents;
 
 namespace Vellabex.Profile.Welnotia
@@ -18,7 +16,7 @@ namespace Vellabex.Profile.Welnotia
 
 		#endregion
 
-		#region · Propertys ·
+		#region · Properties ·
 
 		public object ProductionId
 		{

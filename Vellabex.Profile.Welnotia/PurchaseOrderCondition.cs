@@ -1,4 +1,3 @@
-using Vellabex;
 using Vellabex.Documents;
 
 namespace Vellabex.Profile.Welnotia

@@ -1,5 +1,3 @@
-using System.Xml.Schema;
-using Vellabex;
 using Vellabex.Documents;
 
 namespace Vellabex.Profile.Welnotia

@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-
 namespace Vellabex.Profile.Welnotia
 {
 	public class TaskCondition : Vellabex.Documents.Condition
