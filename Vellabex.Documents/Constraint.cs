@@ -1,7 +1,5 @@
 using System;
 using System.Xml;
-using System.Xml.XPath;
-using System.Reflection.Emit;
 
 namespace Vellabex.Documents
 {

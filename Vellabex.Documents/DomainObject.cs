@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.Collections.Generic;
 using System.Xml;
-using System.Xml.XPath;
 
 namespace Vellabex.Documents
 {

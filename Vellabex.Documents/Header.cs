@@ -188,19 +188,19 @@ namespace Vellabex.Documents {
             writer.WriteEndElement();
         }
         internal bool Read(XmlReader reader) {
-            string s = "";
+            string countString = "";
             this.ObjectId = reader.GetAttribute("id");
             string objClass = reader.GetAttribute("class");
             this.objectClass = manager.Profile.GetObject(objClass);
             this.Title = reader.GetAttribute("title");
-            s = reader.GetAttribute("count");
-            string s1 = reader.GetAttribute("offset");
-            int ct = 0;
-            int of = 0;
-            int.TryParse(s, out ct);
-            int.TryParse(s1, out of);
-            this.TotalObjectCount = ct;
-            this.Offset = of;
+            countString = reader.GetAttribute("count");
+            string offsetString = reader.GetAttribute("offset");
+            int count = 0;
+            int offset = 0;
+            int.TryParse(countString, out count);
+            int.TryParse(offsetString, out offset);
+            this.TotalObjectCount = count;
+            this.Offset = offset;
             int depth = reader.Depth;
             bool readNext = true;
             while (!readNext || reader.Read()) {

@@ -142,11 +142,11 @@ namespace Vellabex.Documents {
       bool typical, 
       Property.DataTypes dataType, 
       string description) {
-      PropertyProfile ud = domainObjectProfile != null ? domainObjectProfile.GetProperty(name) : null;
+      PropertyProfile propertyProfile = domainObjectProfile != null ? domainObjectProfile.GetProperty(name) : null;
       ImplementProperty impl = AddProperty(name, title, use, typical, false, description);
       if (definition != null) {
-        if (ud != null) {
-          dataType = ud.DataType;
+        if (propertyProfile != null) {
+          dataType = propertyProfile.DataType;
         }
         impl.definition = definition.AddUserProperty(name, dataType);
       }

@@ -267,13 +267,13 @@ namespace Vellabex.Documents {
     }
     internal static decimal ToDecimal(Object data) {
       if (data is Int32) {
-        return (decimal)(Int32)data;
+        return (Int32)data;
       } else if (data is Int16) {
         return (Int16)data;
       } else if (data is int) {
         return (int)data;
       } else if (data is long) {
-        return (decimal)(Int64)data;
+        return (Int64)data;
       } else if (data is float) {
         return (decimal)(System.Single)data;
       } else if (data is double) {
@@ -285,9 +285,9 @@ namespace Vellabex.Documents {
       } else if (data is Decimal) {
         return (Decimal)data;
       } else if (data is bool) {
-        return (decimal)(((bool)data) ? 1 : 0);
+        return ((bool)data) ? 1 : 0;
       } else if (data is Boolean) {
-        return (decimal)(((Boolean)data) ? 1 : 0);
+        return ((Boolean)data) ? 1 : 0;
       } else if (data is byte) {
         return (byte)data;
       } else if (data is Byte) {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using System.Xml.Serialization;
 using System.IO;
 using System.Xml;
-using System.Xml.Schema;
 
 namespace Vellabex.Documents
 {
@@ -270,17 +268,17 @@ namespace Vellabex.Documents
             this.confirmStr = reader.GetAttribute("confirm");
             this.ConnectionString = reader.GetAttribute("connection");
 
-            TransactionProcess.TransactionTypes actionType = TransactionProcess.ParseTransactionType(reader.GetAttribute("type"));
+            TransactionProcess.TransactionTypes transactionType = TransactionProcess.ParseTransactionType(reader.GetAttribute("type"));
 
-            if (actionType == TransactionProcess.TransactionTypes.Start)
+            if (transactionType == TransactionProcess.TransactionTypes.Start)
             {
                 this.isStarted = true;
             }
-            else if (actionType == TransactionProcess.TransactionTypes.Commit)
+            else if (transactionType == TransactionProcess.TransactionTypes.Commit)
             {
                 this.isCommited = true;
             }
-            else if (actionType == TransactionProcess.TransactionTypes.Cancel)
+            else if (transactionType == TransactionProcess.TransactionTypes.Cancel)
             {
                 this.isCanceled = true;
             }
