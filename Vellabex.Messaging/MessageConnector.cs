@@ -78,15 +78,7 @@ namespace Vellabex.Messaging
 		/// <returns></returns>
 		public TransportMessage GetMessage()
 		{
-			TransportMessage message = engine.GetMessage();
-			if (message == null)
-			{
-				return null;
-			}
-			else
-			{
-				return message;
-			}
+			return engine.GetMessage();
 		}
 
 		internal MessageConnector(MessageManager manager, string connectorName, bool isSyncMode)

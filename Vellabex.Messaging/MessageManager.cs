@@ -208,7 +208,7 @@ namespace Vellabex.Messaging
 		/// <summary>
         /// コンストラクタ
         /// </summary>
-		/// <param name="configPath">コンフィギュレーションファイルのパス（既定はPps.Messaging.config）</param>
+		/// <param name="configPath">コンフィギュレーションファイルのパス（既定はVellabex.Messaging.config）</param>
 		public MessageManager(string configPath)
 		{
 			waitingList = new Dictionary<string, Waiting>();
@@ -518,8 +518,8 @@ namespace Vellabex.Messaging
 			}
 
 			// 内部受信用コネクタの生成
-			MessageConnector receiveConnecotor = new MessageConnector( this, sendMessage.ReplyTo, false);
-			receiveConnecotor.InternalThread = true;
+			MessageConnector receiveConnector = new MessageConnector( this, sendMessage.ReplyTo, false);
+			receiveConnector.InternalThread = true;
 			//  待機リストへ登録（コレクションの更新が片方のスレッドのみで可能とする）
 			string key = sendMessage.TransportId;
 			Waiting waiting = new Waiting();
@@ -541,7 +541,7 @@ namespace Vellabex.Messaging
 			while (true)
 			{
 				// キューを確認し、応答メッセージの取得を試行する。
-				TransportMessage message = receiveConnecotor.GetMessage();
+				TransportMessage message = receiveConnector.GetMessage();
 				if (message != null )
 				{
 					string id = message.TransportId;

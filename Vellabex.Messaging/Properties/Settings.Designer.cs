@@ -14,7 +14,7 @@ namespace Vellabex.Messaging.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("VELLABEX.MsgQueue.ActiveMQ.dll")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Vellabex.Messaging.ActiveMQ.dll")]
         public string QueueEngineAssembly {
             get {
                 return ((string)(this["QueueEngineAssembly"]));
@@ -23,7 +23,7 @@ namespace Vellabex.Messaging.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("VELLABEX.MsgQueue.ActiveMQ")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Vellabex.Messaging.ActiveMQ")]
         public string QueueEngineClassName {
             get {
                 return ((string)(this["QueueEngineClassName"]));
