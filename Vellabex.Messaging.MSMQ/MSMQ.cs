@@ -36,10 +36,10 @@ namespace Vellabex.Messaging
 				return null;
 			}
 
-			TransportMessage receiveMessage = CreateRecieveMessage(message);
+			TransportMessage receiveMessage = CreateReceiveMessage(message);
 			return receiveMessage;
 		}
-		private TransportMessage CreateRecieveMessage(Message message){
+		private TransportMessage CreateReceiveMessage(Message message){
 			InnerMessage innerMessage = (InnerMessage)message.Body;
 			TransportMessage result = new TransportMessage(innerMessage.TransportId);
 			result.Message = innerMessage.MessageString;
@@ -215,7 +215,7 @@ namespace Vellabex.Messaging
 				return;
 			}
 
-			queueReceiveHandler(new QueueReceiveArgs(CreateRecieveMessage(message)));
+			queueReceiveHandler(new QueueReceiveArgs(CreateReceiveMessage(message)));
 			mq.BeginReceive();
 		}
 	}
