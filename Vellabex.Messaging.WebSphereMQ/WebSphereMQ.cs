@@ -117,7 +117,7 @@ namespace Vellabex.Messaging
 		/// <summary>
 		/// キューの監視を行うメソッド
 		/// </summary>
-		private void RecieveThread()
+		private void ReceiveThread()
 		{
 			while(true)
 			{
@@ -282,18 +282,18 @@ namespace Vellabex.Messaging
 			}
 
 			//Request/Replyキューを取得
-			MQMessage recieveMessage;
+			MQMessage receiveMessage;
 			MQGetMessageOptions gmo;
 			try
 			{
 				requestQueue = connection.AccessQueue(queueName, MQC.MQOO_INPUT_AS_Q_DEF | MQC.MQOO_FAIL_IF_QUIESCING);	
 				
-				recieveMessage = new MQMessage();
+				receiveMessage = new MQMessage();
 				gmo = new MQGetMessageOptions();
 				gmo.Options		= MQC.MQGMO_WAIT;
 				gmo.WaitInterval	= 0;
 				gmo.MatchOptions	= MQC.MQMO_NONE;
-				requestQueue.Get(recieveMessage, gmo);
+				requestQueue.Get(receiveMessage, gmo);
 			}
 			catch(MQException e)
 			{				
@@ -318,9 +318,9 @@ namespace Vellabex.Messaging
 			}
 
 			//リクエストキューの設定
-			string		message			= recieveMessage.ReadString(recieveMessage.MessageLength);
-			string		replyTo			= recieveMessage.ReplyToQueueName;
-			string		transportId		= Encoding.UTF8.GetString(recieveMessage.CorrelationId);
+			string		message			= receiveMessage.ReadString(receiveMessage.MessageLength);
+			string		replyTo			= receiveMessage.ReplyToQueueName;
+			string		transportId		= Encoding.UTF8.GetString(receiveMessage.CorrelationId);
 			TransportMessage transport	= new TransportMessage(transportId.Trim('\0'));
 
 			//TransportMessageを生成
@@ -370,7 +370,7 @@ namespace Vellabex.Messaging
 			}
 
 			//監視スレッドを作成
-			thread = new Thread(new ThreadStart(this.RecieveThread));
+			thread = new Thread(new ThreadStart(this.ReceiveThread));
 			thread.Start();
 			isListening = true;
 		}
@@ -431,12 +431,12 @@ namespace Vellabex.Messaging
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this._targetToReceive = (QueueReceiveHandler)System.Delegate.Combine(_targetToReceive, value);
+				this._targetToReceive += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this._targetToReceive = (QueueReceiveHandler)System.Delegate.Remove(_targetToReceive, value);
+				this._targetToReceive -= value;
 			}
 		}
 		#endregion
