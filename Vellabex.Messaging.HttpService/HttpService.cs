@@ -177,11 +177,11 @@ namespace Vellabex.Messaging
 		{
 			add
 			{
-				receiveMessageEvent = (QueueReceiveHandler)System.Delegate.Combine(receiveMessageEvent, value);
+				receiveMessageEvent += value;
 			}
 			remove
 			{
-				receiveMessageEvent = (QueueReceiveHandler)System.Delegate.Remove(receiveMessageEvent, value);
+				receiveMessageEvent -= value;
 			}
 		}
 		QueueReceiveHandler receiveMessageEvent;
