@@ -414,7 +414,7 @@ namespace Vellabex.Messaging
 
 			ActiveMQQueue destination = (ActiveMQQueue)session.GetQueue(queueName);
 			IMessageConsumer consumer = session.CreateConsumer(destination);
-			recievedMessage = null;
+			receivedMessage = null;
 			consumer.Listener += consumer_Listener;
 
 			Thread pollingThread = new Thread(DoPolling);
@@ -430,21 +430,21 @@ namespace Vellabex.Messaging
 
 			Disconnect();
 
-			return recievedMessage;
+			return receivedMessage;
 		}
 
-		private void DoPolling() { do { } while (recievedMessage == null); }
+		private void DoPolling() { do { } while (receivedMessage == null); }
 
-		private IMessage recievedMessage;
+		private IMessage receivedMessage;
 
 		private void consumer_Listener(IMessage message)
 		{
-			if (recievedMessage != null)
+			if (receivedMessage != null)
 			{
 				// 取得済みの場合は確認応答せず、キューに残す
 				throw new VellabexMessagingException("メッセージは取得済みです。");
 			}
-			recievedMessage = message;
+			receivedMessage = message;
 		}
 
 		#endregion
