@@ -65,17 +65,18 @@ namespace Vellabex.Documents {
                 return GetConstraint(name);
             }
             set {
+                this.constraints.RemoveAll(delegate(Constraint cons) { return cons.PropertyName == name && cons.ConstraintType == Constraint.ConstraintTypes.EQ; });
                 SetConstraint(name, value, Constraint.ConstraintTypes.EQ);
             }
         }
 
-        private string GetConstraint(string name) {
+        private object GetConstraint(string name) {
             Property prop = GetProperty(name);
             return GetConstraint(prop);
         }
-        private string GetConstraint(Property property) {
+        private object GetConstraint(Property property) {
             if (property == null) return null;
-            return (string)property.Value;
+            return property.Value;
         }
 
         private Property GetProperty(string name) {
@@ -130,6 +131,9 @@ namespace Vellabex.Documents {
             }
             if (this.Value != null && this.Value.Length > 0) {
                 writer.WriteAttributeString("value", this.Value);
+            }
+            if (this.Version != null && this.Version.Length > 0) {
+                writer.WriteAttributeString("version", this.Version);
             }
             foreach (Constraint cons in this.constraints) {
                 cons.Write(writer, manager);

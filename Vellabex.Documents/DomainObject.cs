@@ -365,6 +365,8 @@ namespace Vellabex.Documents
                 newList.Add(add);
                 list.Add(add);
             }
+            if (list.Count > size)
+                list.RemoveRange(size, list.Count - size);
             this.propertyObjects = newList;
             return list.ToArray();
         }
@@ -436,6 +438,8 @@ namespace Vellabex.Documents
                 newList.Add(add);
                 list.Add(add);
             }
+            if (list.Count > size)
+                list.RemoveRange(size, list.Count - size);
             parentObj.propertyObjects = newList;
             return list.ToArray();
         }

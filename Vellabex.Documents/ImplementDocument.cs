@@ -121,7 +121,9 @@ namespace Vellabex.Documents {
       impl.Use = use;
       impl.Typical = typical;
       impl.Description = description;
-      properties.Add(impl);
+      if (!properties.Contains(impl)) {
+        properties.Add(impl);
+      }
       return impl;
     }
     /**

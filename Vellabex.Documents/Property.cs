@@ -36,7 +36,9 @@ namespace Vellabex.Documents {
         return propertyValue;
       }
       set {
-        if (DataType == DataTypes.Qty) {
+        if (value == null) {
+          this.propertyValue = null;
+        } else if (DataType == DataTypes.Qty) {
           this.propertyValue = ToDecimal(value);
         } else if (DataType == DataTypes.Time) {
           this.propertyValue = ToDateTime(value);

@@ -221,6 +221,9 @@ namespace Vellabex.Documents {
             }
             foreach (Condition condition in this.Conditions) {
                 writer.WriteStartElement("Condition", manager.NsWELNOTIA);
+                if (condition.Version != null && condition.Version.Length > 0) {
+                    writer.WriteAttributeString("version", condition.Version);
+                }
                 if (condition.Id != null && condition.Id.Length > 0) {
                     writer.WriteAttributeString("id", condition.Id);
                 } else if (condition.Wildcard != null && condition.Wildcard.Length > 0) {
@@ -271,7 +274,7 @@ namespace Vellabex.Documents {
         }
         internal bool Read(XmlReader reader) {
             string s = reader.GetAttribute("type");
-            this.SelectionType = ParseSelectionType(s);
+            if (s != null) this.SelectionType = ParseSelectionType(s);
             string ct = reader.GetAttribute("count");
             string of = reader.GetAttribute("offset");
 
