@@ -120,6 +120,7 @@ namespace Vellabex.Messaging
 			}
 			catch (Exception ex)
 			{
+				Disconnect();
 				throw new VellabexMessagingException("サーバーに接続できません。\n" + ex.Message);
 			}
 
@@ -193,6 +194,7 @@ namespace Vellabex.Messaging
 			}
 			catch (Exception ex)
 			{
+				Disconnect();
 				throw new VellabexMessagingException("サーバーに接続できません。\n" + ex.Message);
 			}
 
@@ -205,6 +207,7 @@ namespace Vellabex.Messaging
 			}
 			catch (Exception ex)
 			{
+				Close();
 				throw new VellabexMessagingException("メッセージが受信できません。\n" + ex.Message);
 			}
 		}
@@ -357,28 +360,31 @@ namespace Vellabex.Messaging
 		/// </summary>
 		private void Connect()
 		{
-			// キャッシュからコネクション情報を取得できれば、それを使用する
-			ConnectionPair pair;
-			if (connectionCache.TryGetValue(serverName, out pair))
+			lock (connectionCache)
 			{
-				this.connection = pair.Connection;
-				pair.Count++;
-				return;
-			}
+				// キャッシュからコネクション情報を取得できれば、それを使用する
+				ConnectionPair pair;
+				if (connectionCache.TryGetValue(serverName, out pair))
+				{
+					this.connection = pair.Connection;
+					pair.Count++;
+					return;
+				}
 
-			// username があればそちらの認証情報を利用する
-			if (username != null && username.Length > 0)
-			{
-				this.connection = (Connection)connectionFactory.CreateConnection(username, password);
-			}
-			else
-			{
-				this.connection = (Connection)connectionFactory.CreateConnection();
-			}
+				// username があればそちらの認証情報を利用する
+				if (username != null && username.Length > 0)
+				{
+					this.connection = (Connection)connectionFactory.CreateConnection(username, password);
+				}
+				else
+				{
+					this.connection = (Connection)connectionFactory.CreateConnection();
+				}
 
-			// 使用したコネクション情報はキャッシュしておく
-			connectionCache[serverName] = new ConnectionPair(connection);
-			connection.Start();
+				// 使用したコネクション情報はキャッシュしておく
+				connectionCache[serverName] = new ConnectionPair(connection);
+				connection.Start();
+			}
 		}
 
 		/// <summary>
@@ -386,20 +392,23 @@ namespace Vellabex.Messaging
 		/// </summary>
 		private void Disconnect()
         {
-            // キャッシュからコネクション情報が存在していれば参照を減らす
-            ConnectionPair pair;
-            if (connection != null && connectionCache.TryGetValue(serverName, out pair))
+            lock (connectionCache)
             {
-                this.connection = pair.Connection;
-                pair.Count--;
-                if (pair.Count == 0)
+                // キャッシュからコネクション情報が存在していれば参照を減らす
+                ConnectionPair pair;
+                if (connection != null && connectionCache.TryGetValue(serverName, out pair))
                 {
-                    // 参照がなくなったら接続を切る
-                    connection.Stop();
-                    connection.Close();
-                    connectionCache.Remove(serverName);
+                    this.connection = pair.Connection;
+                    pair.Count--;
+                    if (pair.Count == 0)
+                    {
+                        // 参照がなくなったら接続を切る
+                        connection.Stop();
+                        connection.Close();
+                        connectionCache.Remove(serverName);
+                    }
+                    this.connection = null;
                 }
-                this.connection = null;
             }
 		}
 
@@ -410,25 +419,38 @@ namespace Vellabex.Messaging
 		private IMessage ReceiveNoWait()
 		{
 			Connect();
-			Session session = (Session)connection.CreateSession();
-
-			ActiveMQQueue destination = (ActiveMQQueue)session.GetQueue(queueName);
-			IMessageConsumer consumer = session.CreateConsumer(destination);
-			receivedMessage = null;
-			consumer.Listener += consumer_Listener;
-
-			Thread pollingThread = new Thread(DoPolling);
-			pollingThread.Start();
-			pollingThread.Join(100);
-			if (pollingThread.IsAlive)
+			Session session = null;
+			IMessageConsumer consumer = null;
+			try
 			{
-				pollingThread.Abort();
+				session = (Session)connection.CreateSession();
+
+				ActiveMQQueue destination = (ActiveMQQueue)session.GetQueue(queueName);
+				consumer = session.CreateConsumer(destination);
+				receivedMessage = null;
+				consumer.Listener += consumer_Listener;
+
+				Thread pollingThread = new Thread(DoPolling);
+				pollingThread.Start();
+				pollingThread.Join(100);
+				if (pollingThread.IsAlive)
+				{
+					pollingThread.Abort();
+				}
 			}
+			finally
+			{
+				if (consumer != null)
+				{
+					consumer.Close();
+				}
+				if (session != null)
+				{
+					session.Close();
+				}
 
-			consumer.Close();
-			session.Close();
-
-			Disconnect();
+				Disconnect();
+			}
 
 			return receivedMessage;
 		}
