@@ -31,8 +31,12 @@ namespace Vellabex.Messaging
 				catch(MessageQueueException){
 					return null;
 				}
+				finally{
+					queue.Close();
+				}
 			}
 			else{
+				queue.Close();
 				return null;
 			}
 
@@ -69,7 +73,12 @@ namespace Vellabex.Messaging
 				sendMessage.ResponseQueue = responseQueue;
 			}
 			MessageQueue mq = CreateQueue(machineName + queueName, true);
-			mq.Send(sendMessage);
+			try{
+				mq.Send(sendMessage);
+			}
+			finally{
+				mq.Close();
+			}
 		}
 		public void Open(){
 			if(isListening){
