@@ -562,20 +562,20 @@ namespace Vellabex.Messaging
 				{
 					// サンプリング間隔以上スリープする。
 					Thread.Sleep(samplingInterval);
+				}
 
-					if ( ! waiting.result)
+				if ( ! waiting.result)
+				{
+					// タイムアウト判定：トランザクションIDの発行時間からの経過時間
+					if ( waiting.start + TimeSpan.FromMilliseconds(syncTimeout) < DateTime.Now)
 					{
-						// タイムアウト判定：トランザクションIDの発行時間からの経過時間
-						if ( waiting.start + TimeSpan.FromMilliseconds(syncTimeout) < DateTime.Now)
-						{
-							waitingList.Remove( key);
-							throw new TimeoutException("タイムアウトしました。");
-						}
+						waitingList.Remove( key);
+						throw new TimeoutException("タイムアウトしました。");
 					}
-					else
-					{
-						break;
-					}
+				}
+				else
+				{
+					break;
 				}
 			}
 
